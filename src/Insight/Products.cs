@@ -1,0 +1,7 @@
+namespace Insight
+{
+    public enum Products
+    {
+        Detect3D
+    }
+}
